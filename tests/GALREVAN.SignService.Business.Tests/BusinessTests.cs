@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Reflection;
 using System.Text.Json;
-using GALREVAN.SignService.Business;
 using GALREVAN.SignService.Business.Configs;
 using Xunit;
 
