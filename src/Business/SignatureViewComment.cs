@@ -1,5 +1,3 @@
-using System;
-
 namespace GALREVAN.SignService.Business
 {
     public class SignatureViewComment
